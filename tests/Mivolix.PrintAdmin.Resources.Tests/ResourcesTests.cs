@@ -1,0 +1,66 @@
+using System;
+using System.Globalization;
+using Xunit;
+
+namespace Mivolix.PrintAdmin.Resources.Tests
+{
+    // Tests that change Resources.Culture or the thread's UI culture must not run beside each other.
+    [Collection("Culture")]
+    public class ResourcesTests
+    {
+        [Fact]
+        public void PropertyReturnsTheTextOfItsEntry()
+        {
+            Assert.Equal("LDAPの種類", Resources.r_LDAPType);
+        }
+
+        [Fact]
+        public void CultureWithoutOwnTextsFallsBackToTheNeutralText()
+        {
+            try
+            {
+                Resources.Culture = new CultureInfo("en-US");
+                Assert.Equal("LDAPの種類", Resources.r_LDAPType);
+            }
+            finally
+            {
+                Resources.Culture = null;
+            }
+        }
+
+        [Fact]
+        public void CrlfHoldsCarriageReturnAndLineFeed()
+        {
+            Assert.Equal("\r\n", Resources.r_CRLF);
+        }
+    }
+
+    [Collection("Culture")]
+    public class ResourceTextHelperTests
+    {
+        [Fact]
+        public void LookupByNameReturnsThePropertyTextNullForNoEntryAndThrowsForNull()
+        {
+            Assert.Equal(Resources.r_LDAPType, ResourceTextHelper.GetStringResource("r_LDAPType"));
+            Assert.Null(ResourceTextHelper.GetStringResource("r_Date5"));
+            Assert.Throws<ArgumentNullException>(() => ResourceTextHelper.GetStringResource(null));
+        }
+
+        [Fact]
+        public void LookupWithCultureReturnsEmptyForNoNameAndUsesTheUICultureForNoCulture()
+        {
+            Assert.Equal(String.Empty, ResourceTextHelper.GetStringResource(null, CultureInfo.InvariantCulture));
+            Assert.Equal(String.Empty, ResourceTextHelper.GetStringResource("", CultureInfo.InvariantCulture));
+            CultureInfo saved = CultureInfo.CurrentUICulture;
+            try
+            {
+                CultureInfo.CurrentUICulture = new CultureInfo("en-US");
+                Assert.Equal("LDAPの種類", ResourceTextHelper.GetStringResource("r_LDAPType", null));
+            }
+            finally
+            {
+                CultureInfo.CurrentUICulture = saved;
+            }
+        }
+    }
+}
