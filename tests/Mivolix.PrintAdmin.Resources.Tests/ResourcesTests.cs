@@ -1,5 +1,7 @@
 using System;
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace Mivolix.PrintAdmin.Resources.Tests
@@ -26,6 +28,17 @@ namespace Mivolix.PrintAdmin.Resources.Tests
             {
                 Resources.Culture = null;
             }
+        }
+
+        [Fact]
+        public void EveryTextPropertyReturnsANonEmptyText()
+        {
+            string[] failing = typeof(Resources).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Where(p => p.PropertyType == typeof(string))
+                .Where(p => String.IsNullOrEmpty((string)p.GetValue(null)))
+                .Select(p => p.Name)
+                .ToArray();
+            Assert.True(failing.Length == 0, "No text for: " + String.Join(", ", failing));
         }
 
         [Fact]
