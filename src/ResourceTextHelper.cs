@@ -10,7 +10,7 @@ namespace Mivolix.PrintAdmin.Resources
 
         public static string GetStringResource(string resourceName)
         {
-            return res.GetString(resourceName, CultureInfo.CurrentCulture);
+            return res.GetString(resourceName, CultureInfo.CurrentUICulture);
         }
 
         /// <summary>

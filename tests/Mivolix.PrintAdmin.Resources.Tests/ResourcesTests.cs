@@ -57,6 +57,18 @@ namespace Mivolix.PrintAdmin.Resources.Tests
             Assert.Equal(Resources.r_LDAPType, ResourceTextHelper.GetStringResource("r_LDAPType"));
             Assert.Null(ResourceTextHelper.GetStringResource("r_Date5"));
             Assert.Throws<ArgumentNullException>(() => ResourceTextHelper.GetStringResource(null));
+            CultureInfo savedUI = CultureInfo.CurrentUICulture, savedFormat = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentUICulture = new CultureInfo("fr-FR");
+                CultureInfo.CurrentCulture = new CultureInfo("en-US");
+                Assert.Equal("Type de LDAP", ResourceTextHelper.GetStringResource("r_LDAPType"));
+            }
+            finally
+            {
+                CultureInfo.CurrentUICulture = savedUI;
+                CultureInfo.CurrentCulture = savedFormat;
+            }
         }
 
         [Fact]
