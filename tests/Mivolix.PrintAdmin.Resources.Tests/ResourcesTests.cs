@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Mivolix.PrintAdmin.Resources.Tests
 {
-    // Tests that change Resources.Culture or the thread's UI culture must not run beside each other.
+    // Tests that change Resources.Culture or the thread's cultures must not run beside each other.
     [Collection("Culture")]
     public class ResourcesTests
     {
@@ -17,12 +17,12 @@ namespace Mivolix.PrintAdmin.Resources.Tests
         }
 
         [Fact]
-        public void CultureWithoutOwnTextsFallsBackToTheNeutralText()
+        public void PropertiesUseTheCultureSetOnResources()
         {
             try
             {
-                Resources.Culture = new CultureInfo("en-US");
-                Assert.Equal("LDAPの種類", Resources.r_LDAPType);
+                Resources.Culture = new CultureInfo("fr-FR");
+                Assert.Equal("Type de LDAP", Resources.r_LDAPType);
             }
             finally
             {
@@ -72,15 +72,16 @@ namespace Mivolix.PrintAdmin.Resources.Tests
         }
 
         [Fact]
-        public void LookupWithCultureReturnsEmptyForNoNameAndUsesTheUICultureForNoCulture()
+        public void LookupWithCultureUsesThatCultureReturnsEmptyForNoNameAndUsesTheUICultureForNoCulture()
         {
+            Assert.Equal("Type de LDAP", ResourceTextHelper.GetStringResource("r_LDAPType", new CultureInfo("fr-FR")));
             Assert.Equal(String.Empty, ResourceTextHelper.GetStringResource(null, CultureInfo.InvariantCulture));
             Assert.Equal(String.Empty, ResourceTextHelper.GetStringResource("", CultureInfo.InvariantCulture));
             CultureInfo saved = CultureInfo.CurrentUICulture;
             try
             {
-                CultureInfo.CurrentUICulture = new CultureInfo("en-US");
-                Assert.Equal("LDAPの種類", ResourceTextHelper.GetStringResource("r_LDAPType", null));
+                CultureInfo.CurrentUICulture = new CultureInfo("fr-FR");
+                Assert.Equal("Type de LDAP", ResourceTextHelper.GetStringResource("r_LDAPType", null));
             }
             finally
             {
